@@ -303,16 +303,19 @@ namespace TopperFX2
             //指定された通貨ペアの現在のレートを返す
             string line;
             string[] ret = new string[6];
+            WebClient wc = null;
+            Stream stream = null;
+            StreamReader rd = null;
             try
             {
                 //ウェブからデータを収集
                 //対象ウェブページ名作成・起動
-                WebClient wc = new WebClient();
-                Stream stream = wc.OpenRead(
+                wc = new WebClient();
+                stream = wc.OpenRead(
                     "http://info.finance.yahoo.co.jp/fx/detail/?code=" + cname + "=FX");
                 //ファイル読み込み
                 //ファイル読み込み用の準備
-                StreamReader rd = new StreamReader(stream);
+                rd = new StreamReader(stream);
                 //ファイルから一行ずつ読み込む
                 while (rd.Peek() >= 0)
                 {
@@ -361,9 +364,6 @@ namespace TopperFX2
                                 .Replace("</span>", "").Replace("</dd></dl>", "");
                     }
                 }
-                //後処理
-                rd.Close();
-                stream.Close();
 
                 //結果を返す
                 return ret;
@@ -371,6 +371,13 @@ namespace TopperFX2
             catch (Exception)
             {
                 return ret;
+            }
+            finally
+            {
+                //後処理
+                if (rd != null) rd.Close();
+                if (stream != null) stream.Close();
+                if (wc != null) wc.Dispose();
             }
         }
 
