@@ -45,7 +45,7 @@ namespace TopperFX2
         /// <summary>
         /// Releases the system-wide hotkey bound to this window handle.
         /// </summary>
-        private void Fom1_FormClosed(object sender, FormClosedEventArgs e)
+        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
         {
             //ショートカットキー登録解除
             UnregisterHotKey(this.Handle, HOTKEY_ID);
