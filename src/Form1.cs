@@ -68,7 +68,7 @@ namespace TopperFX2
         private void button1_Click(object sender, EventArgs e)
         {
             // Sized for every pair, but only the first disp_num slots are filled, in CNAME order.
-            currency_data[] disp_curreny_data = new currency_data[ct.get_length()];
+            currency_data[] disp_currency_data = new currency_data[ct.get_length()];
             int disp_num, XSize, YSize, rightmin;
             const int fix_size = 50;
             int adaptive_width = fix_size;
@@ -85,7 +85,7 @@ namespace TopperFX2
                 if (ct.get_ccheck(i))
                 {
                     //1通貨ペア分のレート取得
-                    disp_curreny_data[disp_num++] = this.GetCurrencyData(ct.get_cname(i));
+                    disp_currency_data[disp_num++] = this.GetCurrencyData(ct.get_cname(i));
                 }
             }
             //OS Check
@@ -118,7 +118,7 @@ namespace TopperFX2
                 for (int i = 0; i < disp_num; i++)
                 {
                     f.LBL_NAME.Text = f.LBL_NAME.Text +
-                        disp_curreny_data[i].Ctype + "\r\n";
+                        disp_currency_data[i].Ctype + "\r\n";
                 }
                 //Bid表示
                 if (dv.get_checked("BID"))
@@ -127,7 +127,7 @@ namespace TopperFX2
                     for (int i = 0; i < disp_num; i++)
                     {
                         f.LBL_BID.Text = f.LBL_BID.Text +
-                            disp_curreny_data[i].Bid + "\r\n";
+                            disp_currency_data[i].Bid + "\r\n";
                     }
                     f.LBL_BID.Left = dv.get_xlocation("BID");
                 }
@@ -138,7 +138,7 @@ namespace TopperFX2
                     for (int i = 0; i < disp_num; i++)
                     {
                         f.LBL_ASK.Text = f.LBL_ASK.Text +
-                            disp_curreny_data[i].Ask + "\r\n";
+                            disp_currency_data[i].Ask + "\r\n";
                     }
                     f.LBL_ASK.Left = dv.get_xlocation("ASK");
                 }
@@ -149,7 +149,7 @@ namespace TopperFX2
                     for (int i = 0; i < disp_num; i++)
                     {
                         f.LBL_DIFF.Text = f.LBL_DIFF.Text +
-                            disp_curreny_data[i].Diff + "\r\n";
+                            disp_currency_data[i].Diff + "\r\n";
                     }
                     f.LBL_DIFF.Left = dv.get_xlocation("前日比");
                 }
@@ -160,7 +160,7 @@ namespace TopperFX2
                     for (int i = 0; i < disp_num; i++)
                     {
                         f.LBL_OPEN.Text = f.LBL_OPEN.Text +
-                            disp_curreny_data[i].Open + "\r\n";
+                            disp_currency_data[i].Open + "\r\n";
                     }
                     f.LBL_OPEN.Left = dv.get_xlocation("始値");
                 }
@@ -171,7 +171,7 @@ namespace TopperFX2
                     for (int i = 0; i < disp_num; i++)
                     {
                         f.LBL_HIGH.Text = f.LBL_HIGH.Text +
-                            disp_curreny_data[i].High + "\r\n";
+                            disp_currency_data[i].High + "\r\n";
                     }
                     f.LBL_HIGH.Left = dv.get_xlocation("HIGH");
                 }
@@ -182,7 +182,7 @@ namespace TopperFX2
                     for (int i = 0; i < disp_num; i++)
                     {
                         f.LBL_LOW.Text = f.LBL_LOW.Text +
-                            disp_curreny_data[i].Low + "\r\n";
+                            disp_currency_data[i].Low + "\r\n";
                     }
                     f.LBL_LOW.Left = dv.get_xlocation("LOW");
                 }
@@ -260,7 +260,7 @@ namespace TopperFX2
                 // matched against CNAME.
                 if(cb1 is CheckBox && ((CheckBox)cb1).Name.Contains("CBOX_") & ((CheckBox)cb1).Checked)
                 {
-                    ct.set_ckeck(((CheckBox)cb1).Text);
+                    ct.set_check(((CheckBox)cb1).Text);
                 }
             }
 
@@ -645,7 +645,7 @@ namespace TopperFX2
                 //CCHECK初期化
                 bool[] temp = new bool[22];
                 // This swaps in a fresh all-false array, so pairs unticked since the last scan are
-                // cleared before set_ckeck marks the ticked ones again.
+                // cleared before set_check marks the ticked ones again.
                 CCHECK = temp;
             }
             public int get_length()
@@ -660,10 +660,10 @@ namespace TopperFX2
             }
             public bool get_ccheck(int i)
             {
-                //i番目のCCHEACK boolを返す
+                //i番目のCCHECK boolを返す
                 return CCHECK[i];
             }
-           public void set_ckeck(string cur)
+            public void set_check(string cur)
             {
                 //指定された通貨ペアのCCHECKをtrueに設定する
                 for (int i = 0; i < CNAME.Length; i++)
@@ -707,7 +707,7 @@ namespace TopperFX2
             }
             public bool get_dcheck(int i)
             {
-                //i番目のDCHEACK boolを返す
+                //i番目のDCHECK boolを返す
                 return DCHECK[i];
             }
             public bool get_checked(string cur)
