@@ -192,26 +192,26 @@ namespace TopperFX2
                 f.Show();
 
                 //画面位置調整
-                XSize = Screen.PrimaryScreen.Bounds.Height;
-                YSize = Screen.PrimaryScreen.Bounds.Width;
+                YSize = Screen.PrimaryScreen.Bounds.Height;
+                XSize = Screen.PrimaryScreen.Bounds.Width;
                 disppos = this.CBOX_location.Text;
                 // An unrecognised location leaves the popup wherever Show put it.
                 switch (disppos)
                 {
                     case "右下":
                         f.SetDesktopLocation(
-                            YSize - f.Width,
-                            XSize - f.Height);
+                            XSize - f.Width,
+                            YSize - f.Height);
                         break;
                     case "右上":
                         f.SetDesktopLocation(
-                            YSize - f.Width,
+                            XSize - f.Width,
                             0);
                         break;
                     case "左下":
                         f.SetDesktopLocation(
                             0,
-                            XSize - f.Height);
+                            YSize - f.Height);
                         break;
                     case "左上":
                         f.SetDesktopLocation(
@@ -219,8 +219,8 @@ namespace TopperFX2
                         break;
                     case "中央":
                         f.SetDesktopLocation(
-                            YSize / 2 - f.Width / 2,
-                            XSize / 2 - f.Height / 2);
+                            XSize / 2 - f.Width / 2,
+                            YSize / 2 - f.Height / 2);
                         break;
                     default:
                         break;
