@@ -258,9 +258,9 @@ namespace TopperFX2
                 // Only direct children of the form are scanned, so pair checkboxes must stay
                 // outside the group boxes and keep the "CBOX_" name prefix. Their Text is what is
                 // matched against CNAME.
-                if(cb1 is CheckBox && ((CheckBox)cb1).Name.Contains("CBOX_") & ((CheckBox)cb1).Checked)
+                if (cb1 is CheckBox cb && cb.Name.Contains("CBOX_") && cb.Checked)
                 {
-                    ct.set_check(((CheckBox)cb1).Text);
+                    ct.set_check(cb.Text);
                 }
             }
 
@@ -280,18 +280,17 @@ namespace TopperFX2
         private currency_data GetCurrencyData(string cname)
         {
             //指定された通貨ペアのレートを取得し、currency_data型に格納
-            currency_data hoge;
-            string[] curdata = new string[6];
-            curdata = this.down_currency_data(cname);
-            hoge.Ctype = cname;
-            hoge.Bid = curdata[0];
-            hoge.Ask = curdata[1];
-            hoge.Diff = curdata[2];
-            hoge.Open = curdata[3];
-            hoge.High = curdata[4];
-            hoge.Low = curdata[5];
+            currency_data ret;
+            string[] curdata = this.down_currency_data(cname);
+            ret.Ctype = cname;
+            ret.Bid = curdata[0];
+            ret.Ask = curdata[1];
+            ret.Diff = curdata[2];
+            ret.Open = curdata[3];
+            ret.High = curdata[4];
+            ret.Low = curdata[5];
 
-            return hoge;
+            return ret;
         }
         /// <summary>
         /// Returns six strings in the order bid, ask, change, open, high, low. A field whose marker
@@ -393,9 +392,6 @@ namespace TopperFX2
         /// </summary>
         private void Setting_Click(object sender, EventArgs e)
         {
-            //ファイルオブジェクト作成
-            FileInfo fi = new FileInfo("config.ini");
-
             //ファイルがないときは新規作成
             FileStream fs = File.Create("config.ini");
             // File.Create empties any existing file before it is rewritten below.
@@ -643,10 +639,9 @@ namespace TopperFX2
             public void check_init()
             {
                 //CCHECK初期化
-                bool[] temp = new bool[22];
                 // This swaps in a fresh all-false array, so pairs unticked since the last scan are
                 // cleared before set_check marks the ticked ones again.
-                CCHECK = temp;
+                CCHECK = new bool[22];
             }
             public int get_length()
             {
@@ -692,8 +687,7 @@ namespace TopperFX2
             public void check_init()
             {
                 //DCHECK初期化
-                bool[] temp = new bool[6];
-                DCHECK = temp;
+                DCHECK = new bool[6];
             }
             public int get_length()
             {
