@@ -443,9 +443,8 @@ namespace TopperFX2
             // KeysConverter turns a letter such as "A" into Keys.A, whose value is the virtual-key
             // code that RegisterHotKey expects.
             int s_key = (int)kc.ConvertFromString(this.S_KEY.Text);
-            // 0x3 is MOD_CONTROL | MOD_ALT, and it is kept when the combo text matches none of the
-            // cases.
-            int acc_key = 0x3;//Ctrl+Alt:デフォルト
+            // Ctrl+Alt is kept when the combo text matches none of the cases.
+            int acc_key = MOD_CONTROL + MOD_ALT;//Ctrl+Alt:デフォルト
             switch (this.ACC_KEY.Text)
             {
                 case "Ctrl+Alt":
@@ -631,17 +630,16 @@ namespace TopperFX2
                                       "EURUSD", "GBPUSD", "AUDUSD", "NZDUSD", "HKDJPY",
                                       "EURGBP", "EURAUD", "USDCHF", "EURCHF", "GBPCHF", "AUDCHF", "CADCHF", "USDHKD"};
             /// <summary>
-            /// The length 22 must match the number of names in CNAME. get_ccheck indexes CCHECK by
-            /// CNAME position.
+            /// get_ccheck indexes CCHECK by CNAME position.
             /// </summary>
-            private static bool[] CCHECK = new bool[22];
+            private static bool[] CCHECK = new bool[CNAME.Length];
 
             public void check_init()
             {
                 //CCHECK初期化
                 // This swaps in a fresh all-false array, so pairs unticked since the last scan are
                 // cleared before set_check marks the ticked ones again.
-                CCHECK = new bool[22];
+                CCHECK = new bool[CNAME.Length];
             }
             public int get_length()
             {
@@ -687,7 +685,7 @@ namespace TopperFX2
             public void check_init()
             {
                 //DCHECK初期化
-                DCHECK = new bool[6];
+                DCHECK = new bool[DISPITEM.Length];
             }
             public int get_length()
             {
